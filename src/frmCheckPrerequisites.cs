@@ -278,6 +278,7 @@ namespace CorrugatedBoxMIS
                 // Reset before each run, because the lookup fills it by ref. Any value other than
                 // "64BIT" is later treated as 32-bit.
                 accBitVersion = string.Empty;
+                IsInstalledOfficeIsClickToRun = false;
                 string accVerNo = new VersionFinder().GetAccessVersionNumber(Is64BitWindows, ref accBitVersion, ref accExecutableFilePath);
                 if (accVerNo == null)
                 {
@@ -403,8 +404,6 @@ namespace CorrugatedBoxMIS
                     {
                         if (VersionFinder.chkOfficeClickToRunRegKeyExists(Is64BitWindows) == true)
                         {
-                            // Nothing in this form clears this flag. Once true, it stays true for
-                            // later re-checks, so the update check is skipped on those runs too.
                             IsInstalledOfficeIsClickToRun = true;
                         }
 
