@@ -18,7 +18,8 @@ namespace CorrugatedBoxMIS
         public ErrorInfo(string errInfo, bool isWriteLog)
         {
             InitializeComponent();
-            txtErrInfo.Text = errInfo;
+            // The text's lines end in \n alone, which a Windows text box doesn't break on.
+            txtErrInfo.Lines = errInfo.Replace("\r\n", "\n").Split('\n');
             if (isWriteLog)
             {
                 File.AppendAllText(ErrorLogFilePath, errInfo + Environment.NewLine);
