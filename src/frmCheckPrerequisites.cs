@@ -306,7 +306,7 @@ namespace CorrugatedBoxMIS
                     {
                         // Version strings are compared as numbers against 16. For example, "15.0"
                         // gives 15 and fails, while "16.0" passes this test.
-                        if (Convert.ToDouble(accVerNo) < 16)
+                        if (Convert.ToDouble(accVerNo, System.Globalization.CultureInfo.InvariantCulture) < 16)
                         {
                             // Below 16, a click-to-run key leads to the MSI 2016 runtime link, and
                             // its absence leads to the click-to-run runtime link. At 16 and above
@@ -371,7 +371,7 @@ namespace CorrugatedBoxMIS
                 }
                 else
                 {
-                    if (Convert.ToDouble(accVerNo) < 16)
+                    if (Convert.ToDouble(accVerNo, System.Globalization.CultureInfo.InvariantCulture) < 16)
                     {
                         if (VersionFinder.chkOfficeClickToRunRegKeyExists(Is64BitWindows) == true)
                         {

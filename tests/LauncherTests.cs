@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -137,6 +138,20 @@ namespace CorrugatedBoxMIS.Tests
             return Find(name).Text;
         }
 
+        static void InGermanCulture(Action action)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         #endregion
 
         #region Start and Close
@@ -202,16 +217,25 @@ namespace CorrugatedBoxMIS.Tests
             InstallAccess("15.0", Wow6432OfficeKey);
             Start();
             StringAssert.Contains("2019 Runtime (32 bit 'Click-To-Run')", Note("lblNoteMSAccess"));
+
+            // A culture whose decimal separator is a comma reads "15.0" as 150 unless told otherwise.
+            InGermanCulture(() => Start());
+            AssertRow("MSAccess", "lblNoteMSAccess", false);
         }
 
         [Test]
-        public void AccessCheck_OnlyOffice16Found_GivesCross()
+        public void AccessCheck_OnlyOfficeFound_GivesCross_NoteByOfficeVersion()
         {
             SetKey(OfficeKey + @"16.0\Common\InstallRoot", "Path", TestDir);
             Start();
 
             AssertRow("MSAccess", "lblNoteMSAccess", false);
             StringAssert.Contains("2016 Runtime (64 bit 'Windows Installer (MSI)')", Note("lblNoteMSAccess"));
+
+            Registry.LocalMachine.DeleteSubKeyTree(OfficeKey);
+            SetKey(OfficeKey + @"15.0\Common\InstallRoot", "Path", TestDir);
+            InGermanCulture(() => Start());
+            StringAssert.Contains("2019 Runtime (64 bit 'Click-To-Run')", Note("lblNoteMSAccess"));
         }
 
         #endregion
