@@ -227,6 +227,7 @@ namespace CorrugatedBoxMIS
             {
                 errInfo = "\n" + System.DateTime.Now.ToString() + "      Application: Corrugated Box MIS Launcher, Class: frmCheckPrerequisites, Method: chkPrerequisites.\n                             " + ex.Message + ", " + ex.ToString();
                 ErrorInfo frmErrLog = new ErrorInfo(errInfo, true);
+                this.Show();
                 frmErrLog.ShowDialog();
             }
         }
@@ -631,7 +632,8 @@ namespace CorrugatedBoxMIS
             {
                 errInfo = "\n" + System.DateTime.Now.ToString() + "      Application: Corrugated Box MIS Launcher, Class: frmCheckPrerequisites, Method: btnSkipAndContinue_Click.\n                             " + ex.Message + ", " + ex.ToString();
                 ErrorInfo frmErrLog = new ErrorInfo(errInfo, true);
-                frmErrLog.Close();
+                this.Show();
+                frmErrLog.ShowDialog();
             }
         }
 
