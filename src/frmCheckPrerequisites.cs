@@ -598,7 +598,9 @@ namespace CorrugatedBoxMIS
                         {
                             isKb3191944Installed = true;
                         }
+                        if (productInstKey != null) { productInstKey.Close(); }
                     }
+                    instKBVerKey.Close();
                 }
                 else
                 {
