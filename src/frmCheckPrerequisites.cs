@@ -562,14 +562,14 @@ namespace CorrugatedBoxMIS
 
                 if (isNewer == false)
                 {
-                    string strRegisryPath = string.Empty;
+                    string strRegistryPath = string.Empty;
 
                     // On 32-bit Windows the native Uninstall key is always used. On 64-bit Windows
                     // a null lookup result selects the 32-bit view (Wow6432Node), and any non-null
                     // result selects the native view.
                     if (Is64BitWindows == false)
                     {
-                        strRegisryPath = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
+                        strRegistryPath = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
                     }
                     else
                     {
@@ -577,16 +577,16 @@ namespace CorrugatedBoxMIS
                         string accVerNo = new VersionFinder().GetAccessVersionNumber(@"SOFTWARE\Microsoft\Office\", ref bitVersion);
                         if (accVerNo == null)
                         {
-                            strRegisryPath = @"Software\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+                            strRegistryPath = @"Software\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
                         }
                         else
                         {
-                            strRegisryPath = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
+                            strRegistryPath = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
                         }
                     }
                     // OpenSubKey returns null for a missing key. GetSubKeyNames then throws, and
                     // the method returns false.
-                    Microsoft.Win32.RegistryKey instKBVerKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(strRegisryPath);
+                    Microsoft.Win32.RegistryKey instKBVerKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(strRegistryPath);
                     string[] instKBVer_subkey_names = instKBVerKey.GetSubKeyNames();
                     foreach (string subKeyName in instKBVer_subkey_names)
                     {
