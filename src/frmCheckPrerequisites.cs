@@ -533,20 +533,20 @@ namespace CorrugatedBoxMIS
                 bool isVersionCheckRequired = false;
                 string strActualVer = "16.0.4288.1000";
 
-                string[] sArr = strActualVer.Split('.');
-                string[] sArr2 = fileVersionMSAccess.Split('.');
+                string[] strActualVerParts = strActualVer.Split('.');
+                string[] fileVersionMSAccessParts = fileVersionMSAccess.Split('.');
                 // Compares part by part, and the first part that differs decides. For example,
                 // 16.0.4266.1001 against 16.0.4288.1000 differs in the third part (4266 < 4288),
                 // so it counts as older.
-                for (int j = 0; j < sArr2.Length; j++)
+                for (int j = 0; j < fileVersionMSAccessParts.Length; j++)
                 {
-                    if (long.Parse(sArr2[j].Trim()) < long.Parse(sArr[j].Trim()))
+                    if (long.Parse(fileVersionMSAccessParts[j].Trim()) < long.Parse(strActualVerParts[j].Trim()))
                     {
                         isVersionCheckRequired = true;
                         isNewer = false;
                         break;
                     }
-                    else if (long.Parse(sArr2[j].Trim()) > long.Parse(sArr[j].Trim()))
+                    else if (long.Parse(fileVersionMSAccessParts[j].Trim()) > long.Parse(strActualVerParts[j].Trim()))
                     {
                         isVersionCheckRequired = true;
                         isNewer = true;
